@@ -4,10 +4,1325 @@ namespace 企业人事管理 {
     ///</summary>
     public partial class db_PWMSDataSet : global::System.Data.DataSet {
 
+        private tb_FamilyDataTable tabletb_Family;
+        private tb_FolkDataTable tabletb_Folk;
+        private tb_IndividualDataTable tabletb_Individual;
+        private tb_KulturDataTable tabletb_Kultur;
+        private tb_LaborageDataTable tabletb_Laborage;
+        private tb_LoginDataTable tabletb_Login;
+        private tb_PopeModelDataTable tabletb_PopeModel;
+        private tb_RANDPDataTable tabletb_RANDP;
+        private tb_RPKindDataTable tabletb_RPKind;
+        private tb_StuffbusicDataTable tabletb_Stuffbusic;
+        private tb_TrainNoteDataTable tabletb_TrainNote;
+        private tb_UserPopeDataTable tabletb_UserPope;
+        private tb_VisageDataTable tabletb_Visage;
+        private tb_WordPadDataTable tabletb_WordPad;
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public db_PWMSDataSet() {
+            this.DataSetName = "db_PWMSDataSet";
+            this.tabletb_Family = new tb_FamilyDataTable();
+            base.Tables.Add(this.tabletb_Family);
+            this.tabletb_Folk = new tb_FolkDataTable();
+            base.Tables.Add(this.tabletb_Folk);
+            this.tabletb_Individual = new tb_IndividualDataTable();
+            base.Tables.Add(this.tabletb_Individual);
+            this.tabletb_Kultur = new tb_KulturDataTable();
+            base.Tables.Add(this.tabletb_Kultur);
+            this.tabletb_Laborage = new tb_LaborageDataTable();
+            base.Tables.Add(this.tabletb_Laborage);
+            this.tabletb_Login = new tb_LoginDataTable();
+            base.Tables.Add(this.tabletb_Login);
+            this.tabletb_PopeModel = new tb_PopeModelDataTable();
+            base.Tables.Add(this.tabletb_PopeModel);
+            this.tabletb_RANDP = new tb_RANDPDataTable();
+            base.Tables.Add(this.tabletb_RANDP);
+            this.tabletb_RPKind = new tb_RPKindDataTable();
+            base.Tables.Add(this.tabletb_RPKind);
+            this.tabletb_Stuffbusic = new tb_StuffbusicDataTable();
+            base.Tables.Add(this.tabletb_Stuffbusic);
+            this.tabletb_TrainNote = new tb_TrainNoteDataTable();
+            base.Tables.Add(this.tabletb_TrainNote);
+            this.tabletb_UserPope = new tb_UserPopeDataTable();
+            base.Tables.Add(this.tabletb_UserPope);
+            this.tabletb_Visage = new tb_VisageDataTable();
+            base.Tables.Add(this.tabletb_Visage);
+            this.tabletb_WordPad = new tb_WordPadDataTable();
+            base.Tables.Add(this.tabletb_WordPad);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_FamilyDataTable tb_Family {
+            get {
+                return this.tabletb_Family;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_FolkDataTable tb_Folk {
+            get {
+                return this.tabletb_Folk;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_IndividualDataTable tb_Individual {
+            get {
+                return this.tabletb_Individual;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_KulturDataTable tb_Kultur {
+            get {
+                return this.tabletb_Kultur;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_LaborageDataTable tb_Laborage {
+            get {
+                return this.tabletb_Laborage;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_LoginDataTable tb_Login {
+            get {
+                return this.tabletb_Login;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_PopeModelDataTable tb_PopeModel {
+            get {
+                return this.tabletb_PopeModel;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_RANDPDataTable tb_RANDP {
+            get {
+                return this.tabletb_RANDP;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_RPKindDataTable tb_RPKind {
+            get {
+                return this.tabletb_RPKind;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_StuffbusicDataTable tb_Stuffbusic {
+            get {
+                return this.tabletb_Stuffbusic;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_TrainNoteDataTable tb_TrainNote {
+            get {
+                return this.tabletb_TrainNote;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_UserPopeDataTable tb_UserPope {
+            get {
+                return this.tabletb_UserPope;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_VisageDataTable tb_Visage {
+            get {
+                return this.tabletb_Visage;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public tb_WordPadDataTable tb_WordPad {
+            get {
+                return this.tabletb_WordPad;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_FamilyDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnSut_ID;
+            private global::System.Data.DataColumn columnLeaguerName;
+            private global::System.Data.DataColumn columnNexus;
+            private global::System.Data.DataColumn columnBirthDate;
+            private global::System.Data.DataColumn columnWordUnit;
+            private global::System.Data.DataColumn columnBusiness;
+            private global::System.Data.DataColumn columnVisage;
+            private global::System.Data.DataColumn columnphone;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_FamilyDataTable() {
+                this.TableName = "tb_Family";
+                this.columnSut_ID = new global::System.Data.DataColumn("Sut_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSut_ID);
+                this.columnLeaguerName = new global::System.Data.DataColumn("LeaguerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLeaguerName);
+                this.columnNexus = new global::System.Data.DataColumn("Nexus", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNexus);
+                this.columnBirthDate = new global::System.Data.DataColumn("BirthDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBirthDate);
+                this.columnWordUnit = new global::System.Data.DataColumn("WordUnit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWordUnit);
+                this.columnBusiness = new global::System.Data.DataColumn("Business", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusiness);
+                this.columnVisage = new global::System.Data.DataColumn("Visage", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVisage);
+                this.columnphone = new global::System.Data.DataColumn("phone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnphone);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Sut_IDColumn {
+                get {
+                    return this.columnSut_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn LeaguerNameColumn {
+                get {
+                    return this.columnLeaguerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn NexusColumn {
+                get {
+                    return this.columnNexus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn BirthDateColumn {
+                get {
+                    return this.columnBirthDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn WordUnitColumn {
+                get {
+                    return this.columnWordUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn BusinessColumn {
+                get {
+                    return this.columnBusiness;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VisageColumn {
+                get {
+                    return this.columnVisage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn phoneColumn {
+                get {
+                    return this.columnphone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_FamilyRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_FamilyRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_FolkDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnFolkName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_FolkDataTable() {
+                this.TableName = "tb_Folk";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnFolkName = new global::System.Data.DataColumn("FolkName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFolkName);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn FolkNameColumn {
+                get {
+                    return this.columnFolkName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_FolkRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_FolkRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_IndividualDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnMemo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_IndividualDataTable() {
+                this.TableName = "tb_Individual";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnMemo = new global::System.Data.DataColumn("Memo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMemo);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MemoColumn {
+                get {
+                    return this.columnMemo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_IndividualRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_IndividualRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_KulturDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnKulturName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_KulturDataTable() {
+                this.TableName = "tb_Kultur";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnKulturName = new global::System.Data.DataColumn("KulturName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKulturName);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn KulturNameColumn {
+                get {
+                    return this.columnKulturName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_KulturRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_KulturRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_LaborageDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnLaborageName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_LaborageDataTable() {
+                this.TableName = "tb_Laborage";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnLaborageName = new global::System.Data.DataColumn("LaborageName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLaborageName);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn LaborageNameColumn {
+                get {
+                    return this.columnLaborageName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_LaborageRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_LaborageRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_LoginDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnPass;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_LoginDataTable() {
+                this.TableName = "tb_Login";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnPass = new global::System.Data.DataColumn("Pass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPass);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PassColumn {
+                get {
+                    return this.columnPass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_LoginRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_LoginRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_PopeModelDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnPopeName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_PopeModelDataTable() {
+                this.TableName = "tb_PopeModel";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnPopeName = new global::System.Data.DataColumn("PopeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPopeName);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PopeNameColumn {
+                get {
+                    return this.columnPopeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_PopeModelRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_PopeModelRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_RANDPDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnSut_ID;
+            private global::System.Data.DataColumn columnRPKind;
+            private global::System.Data.DataColumn columnRPDate;
+            private global::System.Data.DataColumn columnSealMan;
+            private global::System.Data.DataColumn columnQuashDate;
+            private global::System.Data.DataColumn columnQuashWhys;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_RANDPDataTable() {
+                this.TableName = "tb_RANDP";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnSut_ID = new global::System.Data.DataColumn("Sut_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSut_ID);
+                this.columnRPKind = new global::System.Data.DataColumn("RPKind", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRPKind);
+                this.columnRPDate = new global::System.Data.DataColumn("RPDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRPDate);
+                this.columnSealMan = new global::System.Data.DataColumn("SealMan", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSealMan);
+                this.columnQuashDate = new global::System.Data.DataColumn("QuashDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuashDate);
+                this.columnQuashWhys = new global::System.Data.DataColumn("QuashWhys", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuashWhys);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Sut_IDColumn {
+                get {
+                    return this.columnSut_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn RPKindColumn {
+                get {
+                    return this.columnRPKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn RPDateColumn {
+                get {
+                    return this.columnRPDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SealManColumn {
+                get {
+                    return this.columnSealMan;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn QuashDateColumn {
+                get {
+                    return this.columnQuashDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn QuashWhysColumn {
+                get {
+                    return this.columnQuashWhys;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_RANDPRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_RANDPRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_RPKindDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnRPKind;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_RPKindDataTable() {
+                this.TableName = "tb_RPKind";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnRPKind = new global::System.Data.DataColumn("RPKind", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRPKind);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn RPKindColumn {
+                get {
+                    return this.columnRPKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_RPKindRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_RPKindRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_StuffbusicDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnStuffName;
+            private global::System.Data.DataColumn columnFolk;
+            private global::System.Data.DataColumn columnBirthday;
+            private global::System.Data.DataColumn columnAge;
+            private global::System.Data.DataColumn columnKultur;
+            private global::System.Data.DataColumn columnMarriage;
+            private global::System.Data.DataColumn columnSex;
+            private global::System.Data.DataColumn columnVisage;
+            private global::System.Data.DataColumn columnIDCard;
+            private global::System.Data.DataColumn columnworkdate;
+            private global::System.Data.DataColumn columnWorkLength;
+            private global::System.Data.DataColumn columnEmployee;
+            private global::System.Data.DataColumn columnBusiness;
+            private global::System.Data.DataColumn columnLaborage;
+            private global::System.Data.DataColumn columnBranch;
+            private global::System.Data.DataColumn columnDuthcall;
+            private global::System.Data.DataColumn columnPhone;
+            private global::System.Data.DataColumn columnHandset;
+            private global::System.Data.DataColumn columnSchool;
+            private global::System.Data.DataColumn columnSpeciality;
+            private global::System.Data.DataColumn columnGraduateDate;
+            private global::System.Data.DataColumn columnAddress;
+            private global::System.Data.DataColumn columnPhoto;
+            private global::System.Data.DataColumn columnBeAware;
+            private global::System.Data.DataColumn columnCity;
+            private global::System.Data.DataColumn columnM_Pay;
+            private global::System.Data.DataColumn columnBank;
+            private global::System.Data.DataColumn columnPact_B;
+            private global::System.Data.DataColumn columnPact_E;
+            private global::System.Data.DataColumn columnPact_Y;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_StuffbusicDataTable() {
+                this.TableName = "tb_Stuffbusic";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnStuffName = new global::System.Data.DataColumn("StuffName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStuffName);
+                this.columnFolk = new global::System.Data.DataColumn("Folk", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFolk);
+                this.columnBirthday = new global::System.Data.DataColumn("Birthday", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBirthday);
+                this.columnAge = new global::System.Data.DataColumn("Age", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAge);
+                this.columnKultur = new global::System.Data.DataColumn("Kultur", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKultur);
+                this.columnMarriage = new global::System.Data.DataColumn("Marriage", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMarriage);
+                this.columnSex = new global::System.Data.DataColumn("Sex", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSex);
+                this.columnVisage = new global::System.Data.DataColumn("Visage", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVisage);
+                this.columnIDCard = new global::System.Data.DataColumn("IDCard", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIDCard);
+                this.columnworkdate = new global::System.Data.DataColumn("workdate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnworkdate);
+                this.columnWorkLength = new global::System.Data.DataColumn("WorkLength", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorkLength);
+                this.columnEmployee = new global::System.Data.DataColumn("Employee", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployee);
+                this.columnBusiness = new global::System.Data.DataColumn("Business", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusiness);
+                this.columnLaborage = new global::System.Data.DataColumn("Laborage", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLaborage);
+                this.columnBranch = new global::System.Data.DataColumn("Branch", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranch);
+                this.columnDuthcall = new global::System.Data.DataColumn("Duthcall", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDuthcall);
+                this.columnPhone = new global::System.Data.DataColumn("Phone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPhone);
+                this.columnHandset = new global::System.Data.DataColumn("Handset", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHandset);
+                this.columnSchool = new global::System.Data.DataColumn("School", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSchool);
+                this.columnSpeciality = new global::System.Data.DataColumn("Speciality", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpeciality);
+                this.columnGraduateDate = new global::System.Data.DataColumn("GraduateDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGraduateDate);
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnPhoto = new global::System.Data.DataColumn("Photo", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPhoto);
+                this.columnBeAware = new global::System.Data.DataColumn("BeAware", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBeAware);
+                this.columnCity = new global::System.Data.DataColumn("City", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCity);
+                this.columnM_Pay = new global::System.Data.DataColumn("M_Pay", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnM_Pay);
+                this.columnBank = new global::System.Data.DataColumn("Bank", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBank);
+                this.columnPact_B = new global::System.Data.DataColumn("Pact_B", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPact_B);
+                this.columnPact_E = new global::System.Data.DataColumn("Pact_E", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPact_E);
+                this.columnPact_Y = new global::System.Data.DataColumn("Pact_Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPact_Y);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn StuffNameColumn {
+                get {
+                    return this.columnStuffName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn FolkColumn {
+                get {
+                    return this.columnFolk;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn BirthdayColumn {
+                get {
+                    return this.columnBirthday;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AgeColumn {
+                get {
+                    return this.columnAge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn KulturColumn {
+                get {
+                    return this.columnKultur;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MarriageColumn {
+                get {
+                    return this.columnMarriage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SexColumn {
+                get {
+                    return this.columnSex;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VisageColumn {
+                get {
+                    return this.columnVisage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDCardColumn {
+                get {
+                    return this.columnIDCard;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn workdateColumn {
+                get {
+                    return this.columnworkdate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn WorkLengthColumn {
+                get {
+                    return this.columnWorkLength;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn EmployeeColumn {
+                get {
+                    return this.columnEmployee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn BusinessColumn {
+                get {
+                    return this.columnBusiness;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn LaborageColumn {
+                get {
+                    return this.columnLaborage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn BranchColumn {
+                get {
+                    return this.columnBranch;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DuthcallColumn {
+                get {
+                    return this.columnDuthcall;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PhoneColumn {
+                get {
+                    return this.columnPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn HandsetColumn {
+                get {
+                    return this.columnHandset;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SchoolColumn {
+                get {
+                    return this.columnSchool;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SpecialityColumn {
+                get {
+                    return this.columnSpeciality;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn GraduateDateColumn {
+                get {
+                    return this.columnGraduateDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PhotoColumn {
+                get {
+                    return this.columnPhoto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn BeAwareColumn {
+                get {
+                    return this.columnBeAware;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn M_PayColumn {
+                get {
+                    return this.columnM_Pay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn BankColumn {
+                get {
+                    return this.columnBank;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Pact_BColumn {
+                get {
+                    return this.columnPact_B;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Pact_EColumn {
+                get {
+                    return this.columnPact_E;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Pact_YColumn {
+                get {
+                    return this.columnPact_Y;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_StuffbusicRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_StuffbusicRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_TrainNoteDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnSut_ID;
+            private global::System.Data.DataColumn columnTrainFashion;
+            private global::System.Data.DataColumn columnBeginDate;
+            private global::System.Data.DataColumn columnEndDate;
+            private global::System.Data.DataColumn columnSpeciality;
+            private global::System.Data.DataColumn columnTrainUnit;
+            private global::System.Data.DataColumn columnKulturMemo;
+            private global::System.Data.DataColumn columnCharge;
+            private global::System.Data.DataColumn columnEffect;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_TrainNoteDataTable() {
+                this.TableName = "tb_TrainNote";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnSut_ID = new global::System.Data.DataColumn("Sut_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSut_ID);
+                this.columnTrainFashion = new global::System.Data.DataColumn("TrainFashion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrainFashion);
+                this.columnBeginDate = new global::System.Data.DataColumn("BeginDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBeginDate);
+                this.columnEndDate = new global::System.Data.DataColumn("EndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndDate);
+                this.columnSpeciality = new global::System.Data.DataColumn("Speciality", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpeciality);
+                this.columnTrainUnit = new global::System.Data.DataColumn("TrainUnit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrainUnit);
+                this.columnKulturMemo = new global::System.Data.DataColumn("KulturMemo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKulturMemo);
+                this.columnCharge = new global::System.Data.DataColumn("Charge", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCharge);
+                this.columnEffect = new global::System.Data.DataColumn("Effect", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEffect);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn Sut_IDColumn {
+                get {
+                    return this.columnSut_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TrainFashionColumn {
+                get {
+                    return this.columnTrainFashion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn BeginDateColumn {
+                get {
+                    return this.columnBeginDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn EndDateColumn {
+                get {
+                    return this.columnEndDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SpecialityColumn {
+                get {
+                    return this.columnSpeciality;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TrainUnitColumn {
+                get {
+                    return this.columnTrainUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn KulturMemoColumn {
+                get {
+                    return this.columnKulturMemo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ChargeColumn {
+                get {
+                    return this.columnCharge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn EffectColumn {
+                get {
+                    return this.columnEffect;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_TrainNoteRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_TrainNoteRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_UserPopeDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnAutoID;
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnPopeName;
+            private global::System.Data.DataColumn columnPope;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_UserPopeDataTable() {
+                this.TableName = "tb_UserPope";
+                this.columnAutoID = new global::System.Data.DataColumn("AutoID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAutoID);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnPopeName = new global::System.Data.DataColumn("PopeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPopeName);
+                this.columnPope = new global::System.Data.DataColumn("Pope", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPope);
+                this.columnAutoID.AutoIncrement = true;
+                this.columnAutoID.AllowDBNull = false;
+                this.columnAutoID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn AutoIDColumn {
+                get {
+                    return this.columnAutoID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PopeNameColumn {
+                get {
+                    return this.columnPopeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PopeColumn {
+                get {
+                    return this.columnPope;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_UserPopeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_UserPopeRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_VisageDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnVisageName;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_VisageDataTable() {
+                this.TableName = "tb_Visage";
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnVisageName = new global::System.Data.DataColumn("VisageName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVisageName);
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VisageNameColumn {
+                get {
+                    return this.columnVisageName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_VisageRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_VisageRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tb_WordPadDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public tb_WordPadDataTable() {
+                this.TableName = "tb_WordPad";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tb_WordPadRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tb_WordPadRow);
+            }
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class tb_FamilyRow : global::System.Data.DataRow {
+            
+            private tb_FamilyDataTable tabletb_Family;
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal tb_FamilyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletb_Family = ((tb_FamilyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string Sut_ID {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_Family.Sut_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_Family”中列“Sut_ID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_Family.Sut_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string LeaguerName {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_Family.LeaguerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_Family”中列“LeaguerName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_Family.LeaguerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string Nexus {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_Family.NexusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_Family”中列“Nexus”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_Family.NexusColumn] = value;
+                }
+            }
             
             /// <summary>
             ///员工出生年月日
