@@ -150,6 +150,44 @@ namespace 企业人事管理 {
             }
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public override global::System.Data.DataSet Clone() {
+            db_PWMSDataSet cln = ((db_PWMSDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        internal void InitVars() {
+            this.tabletb_Family = ((tb_FamilyDataTable)(base.Tables["tb_Family"]));
+            this.tabletb_Family.InitVars();
+            this.tabletb_Folk = ((tb_FolkDataTable)(base.Tables["tb_Folk"]));
+            this.tabletb_Folk.InitVars();
+            this.tabletb_Individual = ((tb_IndividualDataTable)(base.Tables["tb_Individual"]));
+            this.tabletb_Individual.InitVars();
+            this.tabletb_Kultur = ((tb_KulturDataTable)(base.Tables["tb_Kultur"]));
+            this.tabletb_Kultur.InitVars();
+            this.tabletb_Laborage = ((tb_LaborageDataTable)(base.Tables["tb_Laborage"]));
+            this.tabletb_Laborage.InitVars();
+            this.tabletb_Login = ((tb_LoginDataTable)(base.Tables["tb_Login"]));
+            this.tabletb_Login.InitVars();
+            this.tabletb_PopeModel = ((tb_PopeModelDataTable)(base.Tables["tb_PopeModel"]));
+            this.tabletb_PopeModel.InitVars();
+            this.tabletb_RANDP = ((tb_RANDPDataTable)(base.Tables["tb_RANDP"]));
+            this.tabletb_RANDP.InitVars();
+            this.tabletb_RPKind = ((tb_RPKindDataTable)(base.Tables["tb_RPKind"]));
+            this.tabletb_RPKind.InitVars();
+            this.tabletb_Stuffbusic = ((tb_StuffbusicDataTable)(base.Tables["tb_Stuffbusic"]));
+            this.tabletb_Stuffbusic.InitVars();
+            this.tabletb_TrainNote = ((tb_TrainNoteDataTable)(base.Tables["tb_TrainNote"]));
+            this.tabletb_TrainNote.InitVars();
+            this.tabletb_UserPope = ((tb_UserPopeDataTable)(base.Tables["tb_UserPope"]));
+            this.tabletb_UserPope.InitVars();
+            this.tabletb_Visage = ((tb_VisageDataTable)(base.Tables["tb_Visage"]));
+            this.tabletb_Visage.InitVars();
+            this.tabletb_WordPad = ((tb_WordPadDataTable)(base.Tables["tb_WordPad"]));
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -243,6 +281,25 @@ namespace 企业人事管理 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_FamilyDataTable cln = ((tb_FamilyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnSut_ID = base.Columns["Sut_ID"];
+                this.columnLeaguerName = base.Columns["LeaguerName"];
+                this.columnNexus = base.Columns["Nexus"];
+                this.columnBirthDate = base.Columns["BirthDate"];
+                this.columnWordUnit = base.Columns["WordUnit"];
+                this.columnBusiness = base.Columns["Business"];
+                this.columnVisage = base.Columns["Visage"];
+                this.columnphone = base.Columns["phone"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tb_FamilyRow(builder);
             }
@@ -285,6 +342,19 @@ namespace 企业人事管理 {
                 get {
                     return this.columnFolkName;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_FolkDataTable cln = ((tb_FolkDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnFolkName = base.Columns["FolkName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -333,6 +403,19 @@ namespace 企业人事管理 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_IndividualDataTable cln = ((tb_IndividualDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnMemo = base.Columns["Memo"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tb_IndividualRow(builder);
             }
@@ -378,6 +461,19 @@ namespace 企业人事管理 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_KulturDataTable cln = ((tb_KulturDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnKulturName = base.Columns["KulturName"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tb_KulturRow(builder);
             }
@@ -420,6 +516,19 @@ namespace 企业人事管理 {
                 get {
                     return this.columnLaborageName;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_LaborageDataTable cln = ((tb_LaborageDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnLaborageName = base.Columns["LaborageName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -478,6 +587,20 @@ namespace 企业人事管理 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_LoginDataTable cln = ((tb_LoginDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnName = base.Columns["Name"];
+                this.columnPass = base.Columns["Pass"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tb_LoginRow(builder);
             }
@@ -520,6 +643,19 @@ namespace 企业人事管理 {
                 get {
                     return this.columnPopeName;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_PopeModelDataTable cln = ((tb_PopeModelDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnPopeName = base.Columns["PopeName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -618,6 +754,24 @@ namespace 企业人事管理 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_RANDPDataTable cln = ((tb_RANDPDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnSut_ID = base.Columns["Sut_ID"];
+                this.columnRPKind = base.Columns["RPKind"];
+                this.columnRPDate = base.Columns["RPDate"];
+                this.columnSealMan = base.Columns["SealMan"];
+                this.columnQuashDate = base.Columns["QuashDate"];
+                this.columnQuashWhys = base.Columns["QuashWhys"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tb_RANDPRow(builder);
             }
@@ -660,6 +814,19 @@ namespace 企业人事管理 {
                 get {
                     return this.columnRPKind;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_RPKindDataTable cln = ((tb_RPKindDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnRPKind = base.Columns["RPKind"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -998,6 +1165,48 @@ namespace 企业人事管理 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_StuffbusicDataTable cln = ((tb_StuffbusicDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnStuffName = base.Columns["StuffName"];
+                this.columnFolk = base.Columns["Folk"];
+                this.columnBirthday = base.Columns["Birthday"];
+                this.columnAge = base.Columns["Age"];
+                this.columnKultur = base.Columns["Kultur"];
+                this.columnMarriage = base.Columns["Marriage"];
+                this.columnSex = base.Columns["Sex"];
+                this.columnVisage = base.Columns["Visage"];
+                this.columnIDCard = base.Columns["IDCard"];
+                this.columnworkdate = base.Columns["workdate"];
+                this.columnWorkLength = base.Columns["WorkLength"];
+                this.columnEmployee = base.Columns["Employee"];
+                this.columnBusiness = base.Columns["Business"];
+                this.columnLaborage = base.Columns["Laborage"];
+                this.columnBranch = base.Columns["Branch"];
+                this.columnDuthcall = base.Columns["Duthcall"];
+                this.columnPhone = base.Columns["Phone"];
+                this.columnHandset = base.Columns["Handset"];
+                this.columnSchool = base.Columns["School"];
+                this.columnSpeciality = base.Columns["Speciality"];
+                this.columnGraduateDate = base.Columns["GraduateDate"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnPhoto = base.Columns["Photo"];
+                this.columnBeAware = base.Columns["BeAware"];
+                this.columnCity = base.Columns["City"];
+                this.columnM_Pay = base.Columns["M_Pay"];
+                this.columnBank = base.Columns["Bank"];
+                this.columnPact_B = base.Columns["Pact_B"];
+                this.columnPact_E = base.Columns["Pact_E"];
+                this.columnPact_Y = base.Columns["Pact_Y"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tb_StuffbusicRow(builder);
             }
@@ -1123,6 +1332,27 @@ namespace 企业人事管理 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_TrainNoteDataTable cln = ((tb_TrainNoteDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnSut_ID = base.Columns["Sut_ID"];
+                this.columnTrainFashion = base.Columns["TrainFashion"];
+                this.columnBeginDate = base.Columns["BeginDate"];
+                this.columnEndDate = base.Columns["EndDate"];
+                this.columnSpeciality = base.Columns["Speciality"];
+                this.columnTrainUnit = base.Columns["TrainUnit"];
+                this.columnKulturMemo = base.Columns["KulturMemo"];
+                this.columnCharge = base.Columns["Charge"];
+                this.columnEffect = base.Columns["Effect"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tb_TrainNoteRow(builder);
             }
@@ -1189,6 +1419,21 @@ namespace 企业人事管理 {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_UserPopeDataTable cln = ((tb_UserPopeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnAutoID = base.Columns["AutoID"];
+                this.columnID = base.Columns["ID"];
+                this.columnPopeName = base.Columns["PopeName"];
+                this.columnPope = base.Columns["Pope"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tb_UserPopeRow(builder);
             }
@@ -1231,6 +1476,19 @@ namespace 企业人事管理 {
                 get {
                     return this.columnVisageName;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public override global::System.Data.DataTable Clone() {
+                tb_VisageDataTable cln = ((tb_VisageDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnVisageName = base.Columns["VisageName"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]

@@ -31,6 +31,7 @@ namespace 企业人事管理 {
             object[] li = { "0002", "李四", "回族", new DateTime(1990, 11, 2), 36, "硕士", "未婚", "女", "团员", "320102199011020022", new DateTime(2015, 9, 1), 11, "合同", "会计", "年薪", "财务部", "女士", "025-66668888", "13900000002", "南京大学", "会计学", new DateTime(2015, 6, 30), "南京市鼓楼区", new byte[] { 9, 8 }, "日语", "南京", 7200.25, "建设银行", new DateTime(2021, 3, 1), new DateTime(2026, 2, 28), 5.5 };
             Fill(ds.tb_Stuffbusic, names, zhang, li);
             AssertRead(ds.tb_Stuffbusic, names, zhang, li);
+            AssertRead(((db_PWMSDataSet)ds.Copy()).tb_Stuffbusic, names, zhang, li);
         }
 
         [Fact]
@@ -99,6 +100,7 @@ namespace 企业人事管理 {
             Assert.Equal(first.AutoID + 1, second.AutoID);
             Assert.Equal(new object[] { "0001", "员工基本信息", 1 }, new object[] { first.ID, first.PopeName, first.Pope });
             Assert.Equal(new object[] { "0002", "员工基本信息", 0 }, new object[] { second.ID, second.PopeName, second.Pope });
+            Assert.Equal(second.AutoID, ((db_PWMSDataSet.tb_UserPopeRow)ds.tb_UserPope.GetChanges().Rows[1]).AutoID);
         }
 
         [Fact]
