@@ -328,6 +328,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnFolkName);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -386,6 +387,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnMemo);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -444,6 +446,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnKulturName);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -502,6 +505,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnLaborageName);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -563,6 +567,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnPass);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -629,6 +634,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnPopeName);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -702,6 +708,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnQuashWhys);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -800,6 +807,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnRPKind);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -945,6 +953,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnPact_Y);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -1259,6 +1268,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnEffect);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -1388,6 +1398,7 @@ namespace 企业人事管理 {
                 this.columnAutoID.AutoIncrement = true;
                 this.columnAutoID.AllowDBNull = false;
                 this.columnAutoID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnAutoID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -1462,6 +1473,7 @@ namespace 企业人事管理 {
                 base.Columns.Add(this.columnVisageName);
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
+                this.PrimaryKey = new global::System.Data.DataColumn[] { this.columnID };
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]

@@ -39,7 +39,7 @@ namespace 企业人事管理 {
         }
 
         [Fact]
-        public void AKeyLeftEmptyOrRepeatedIsRefused() {
+        public void AKeyLeftEmptyOrRepeatedIsRefusedAndLoadedAgainRefreshesItsRow() {
             db_PWMSDataSet ds = new db_PWMSDataSet();
             foreach (DataTable table in ds.Tables) {
                 if (table == ds.tb_Family || table == ds.tb_WordPad)
@@ -56,6 +56,8 @@ namespace 企业人事管理 {
                 DataRow second = table.NewRow();
                 second[key] = id;
                 Assert.Throws<ConstraintException>(() => table.Rows.Add(second));
+                table.Load(table.Copy().CreateDataReader());
+                Assert.Equal(1, table.Rows.Count);
             }
         }
     }
